@@ -1,0 +1,34 @@
+namespace CallControlWorkflow {
+    
+    
+    public class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance;
+        
+        public static Settings DefaultInstance {
+            get {
+                // The outer check skips the lock once the instance exists; the inner check stops
+                // two threads that both saw null from each building one.
+                if ((defaultInstance == null)) {
+                    System.Threading.Monitor.Enter(syncObject);
+                    try {
+                        if ((defaultInstance == null)) {
+                            defaultInstance = new Settings();
+                        }
+                    }
+                    finally {
+                        // Released in finally so a throwing constructor cannot leave the lock
+                        // held.
+                        System.Threading.Monitor.Exit(syncObject);
+                    }
+                }
+                return defaultInstance;
+            }
+        }
+        
+        public Settings() {
+        }
+        
+        private static object syncObject = new object();
+    }
+}
