@@ -29,6 +29,8 @@ namespace CallControlWorkflow
     System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding4 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
     System.Workflow.ComponentModel.ActivityBind activityBind5 = new System.Workflow.ComponentModel.ActivityBind();
     System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding5 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
+    System.Workflow.ComponentModel.ActivityBind activityBind6 = new System.Workflow.ComponentModel.ActivityBind();
+    System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding6 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
     System.Workflow.ComponentModel.ActivityBind activityBind7 = new System.Workflow.ComponentModel.ActivityBind();
     System.Workflow.ComponentModel.WorkflowParameterBinding workflowparameterbinding7 = new System.Workflow.ComponentModel.WorkflowParameterBinding();
     System.Workflow.ComponentModel.ActivityBind activityBind8 = new System.Workflow.ComponentModel.ActivityBind();
@@ -146,6 +148,11 @@ namespace CallControlWorkflow
     this.handleCallDisconnectedState2.EventName = "CallDisconnected";
     this.handleCallDisconnectedState2.InterfaceType = typeof(global::CallControlServices.ICallControlService);
     this.handleCallDisconnectedState2.Name = "handleCallDisconnectedState2";
+    activityBind6.Name = "callControlWF";
+    activityBind6.Path = "CallSender";
+    workflowparameterbinding6.ParameterName = "sender";
+    workflowparameterbinding6.SetBinding(System.Workflow.ComponentModel.WorkflowParameterBinding.ValueProperty, ((System.Workflow.ComponentModel.ActivityBind)(activityBind6)));
+    this.handleCallDisconnectedState2.ParameterBindings.Add(workflowparameterbinding6);
     // 
     // setCallOnHoldState
     // 

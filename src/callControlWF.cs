@@ -29,8 +29,8 @@ namespace CallControlWorkflow
 
         #region Properties
         /// <summary>
-        /// Every handled event except one disconnect writes its sender parameter here, so this
-        /// holds whoever sent the most recent bound event.
+        /// Every handled event writes its sender parameter here, so this holds whoever sent the
+        /// most recent event.
         /// </summary>
         public object CallSender
         {

@@ -91,13 +91,13 @@ public class CallControlWorkflowTests
         dropped.Raise("CallDisconnected", "carol");
         Assert.Equal("carol", dropped.Output["CallSender"]);
 
-        // The one in CallConnectedState does not, so the sender before it stays.
+        // So does the one in CallConnectedState.
         var ended = new Call();
         ended.Raise("CallCreated", "line1");
         ended.Raise("CallOffering", "line1");
         ended.Raise("CallConnected", "bob");
         ended.Raise("CallDisconnected", "carol");
-        Assert.Equal("bob", ended.Output["CallSender"]);
+        Assert.Equal("carol", ended.Output["CallSender"]);
     }
 
     [Fact]
