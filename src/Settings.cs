@@ -10,16 +10,10 @@ namespace CallControlWorkflow {
                 // The outer check skips the lock once the instance exists; the inner check stops
                 // two threads that both saw null from each building one.
                 if ((defaultInstance == null)) {
-                    System.Threading.Monitor.Enter(syncObject);
-                    try {
+                    lock (syncObject) {
                         if ((defaultInstance == null)) {
                             defaultInstance = new Settings();
                         }
-                    }
-                    finally {
-                        // Released in finally so a throwing constructor cannot leave the lock
-                        // held.
-                        System.Threading.Monitor.Exit(syncObject);
                     }
                 }
                 return defaultInstance;
